@@ -1,0 +1,80 @@
+/*
+ * Saves and restores the designer window's position, size and state through
+ * ReportDesignerFormSettings, keyed by the form's Name. Restoring clamps negative coordinates to
+ * zero. The stored bounds are applied only when the window was maximized or the rectangle overlaps
+ * some screen's working area; otherwise the form keeps its default start position.
+ */
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Melmezo.Reports;
+
+namespace Melmezo.Reports
+{
+    public static class ReportDesignerFormEx
+    {
+        public static void ApplySavedSettingsEx(this ReportDesignerForm window)
+        {
+            var settings = (new ReportDesignerFormSettings(window.Name)).Read();
+            ApplySettingsEx(window, settings);
+        }
+
+        public static void ApplySettingsEx(this ReportDesignerForm window, ReportDesignerFormSettings settings)
+        {
+            // A null settings object is replaced by a default one, whose values then go through
+            // the same checks.
+            if (settings == null) settings = new ReportDesignerFormSettings();
+            if (settings.Left < 0) settings.Left = 0;
+            if (settings.Top < 0) settings.Top = 0;
+            var loc = new Point(settings.Left, settings.Top);
+            var srz = new Size(settings.Width, settings.Height);
+            if (settings.State == FormWindowState.Maximized || IsWindowLocationOK(loc, srz))
+            {
+                window.StartPosition = FormStartPosition.Manual;
+                window.Location = loc;
+                window.Size = srz;
+                window.WindowState = settings.State;
+            }
+        }
+
+        public static void StoreAndSaveSettingsEx(this ReportDesignerForm window, ReportDesignerFormSettings settings = null)
+        {
+            if (settings == null) settings = new ReportDesignerFormSettings(window.Name);
+            StoreSettingsEx(window, settings);
+            settings.Save();
+        }
+
+        public static void StoreSettingsEx(this ReportDesignerForm window, ReportDesignerFormSettings settings = null)
+        {
+            if (settings == null) settings = new ReportDesignerFormSettings(window.Name);
+
+            settings.State = window.WindowState;
+            // For a maximized window the bounds fields are left as they were in settings, and only
+            // the state is updated.
+            if (window.WindowState != FormWindowState.Maximized)
+            {
+                settings.Left = window.Location.X;
+                settings.Top = window.Location.Y;
+                settings.Width = window.Size.Width;
+                settings.Height = window.Size.Height;
+            }
+        }
+
+        private static bool IsWindowLocationOK(Point location, Size size)
+        {
+            var rect = new Rectangle(location, size);
+            foreach (var screen in Screen.AllScreens)
+            {
+                var r = screen.WorkingArea;
+
+                // Any overlap is enough, so a window mostly off-screen still passes. For example,
+                // an 800x600 rectangle at (1900, 100) on a 1920-wide screen overlaps by 20 pixels
+                // and is accepted.
+                if ((r.Contains(rect)) || (screen.WorkingArea.IntersectsWith(rect)))
+                    return true;
+            }
+            return false;
+        }
+    }
+}
