@@ -1,8 +1,5 @@
 using System.IO.Ports;
 using System.Runtime.InteropServices;
-using SuperSocket.SocketBase;
-using SuperSocket.SocketBase.Config;
-using SuperSocket.SocketEngine;
 using System.Net.Sockets;
 
 internal unsafe partial class Module1
