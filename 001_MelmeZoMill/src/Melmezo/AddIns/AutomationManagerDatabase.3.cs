@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using VistaDB;
-using VistaDB.DDA;
 using VistaDB.Provider;
 namespace Melmezo.AddIns
 {

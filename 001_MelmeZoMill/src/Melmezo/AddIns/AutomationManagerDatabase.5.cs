@@ -1,5 +1,4 @@
 using System;
-using VistaDB.DDA;
 using VistaDB.Provider;
 using System.Data.SqlClient;
 

@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using VistaDB.DDA;
 using VistaDB.Provider;
 using VistaDB;
-using VistaDB.Engine.Internal.SQL;
-using VistaDB.Engine.Internal.Scripting;
 using System.Security.Cryptography;
-using DevExpress.XtraEditors;
-using Integrator;
 
 namespace Melmezo.AddIns
 {
