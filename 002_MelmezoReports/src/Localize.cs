@@ -518,7 +518,7 @@ namespace Melmezo.Reports
                     rval = Localize.ReadText(50411, 20, "User Defined 2");
                     break;
                 case "C2CPartUser3":
-                    rval = Localize.ReadText(50411, 31, "User Defined 3");
+                    rval = Localize.ReadText(50411, 21, "User Defined 3");
                     break;
                 case "C2CPartUser4":
                     rval = Localize.ReadText(50411, 22, "User Defined 4");
