@@ -161,7 +161,7 @@ namespace Tests
         public void DesignerDoesNotOfferTheRemovedProperties()
         {
             var properties = new Hashtable { { "DataSource", 1 }, { "Scripts", 1 }, { "Tag", 1 }, { "DataMember", 1 } };
-            Program.OnFilterComponentProperties(null, new FilterComponentPropertiesEventArgs(null, properties));
+            Program.OnFilterComponentProperties(null, new FilterComponentPropertiesEventArgs(properties));
             Assert.Equal(new[] { "DataMember" }, properties.Keys.Cast<string>());
         }
 

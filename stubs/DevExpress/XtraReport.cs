@@ -35,7 +35,7 @@ namespace DevExpress.XtraReports.UI
             var properties = new Hashtable();
             foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(this, attributes, true))
                 properties[property.Name] = property;
-            FilterComponentProperties?.Invoke(this, new FilterComponentPropertiesEventArgs(this, properties));
+            FilterComponentProperties?.Invoke(this, new FilterComponentPropertiesEventArgs(properties));
             return new PropertyDescriptorCollection(properties.Values.Cast<PropertyDescriptor>().ToArray());
         }
     }
@@ -45,13 +45,10 @@ namespace DevExpress.XtraReports.UserDesigner
 {
     public class FilterComponentPropertiesEventArgs : EventArgs
     {
-        public FilterComponentPropertiesEventArgs(object component, IDictionary properties)
+        public FilterComponentPropertiesEventArgs(IDictionary properties)
         {
-            Component = component;
             Properties = properties;
         }
-
-        public object Component { get; }
 
         public IDictionary Properties { get; }
     }
