@@ -106,6 +106,8 @@ namespace Tests
             Assert.Equal("de-DE", Call("GetCultureSpec"));
             File.WriteAllText(Path.Combine(ExeFolder, "Culture.spec"), "<other>de-DE</other>");
             Assert.Equal("en-US", Call("GetCultureSpec"));
+            File.WriteAllText(Path.Combine(ExeFolder, "Culture.spec"), "<cultureSpec>germann</cultureSpec>");
+            Assert.Equal("en-US", Call("GetCultureSpec"));
         }
 
         [Fact]
@@ -185,6 +187,15 @@ namespace Tests
             }
             var stored = new ReportDesignerFormSettings("ReportDesignerForm").Read();
             Assert.Equal(new[] { 60, 70, 700, 500 }, new[] { stored.Left, stored.Top, stored.Width, stored.Height });
+
+            // Closed while minimized, it keeps its normal placement and opens normal next time.
+            using (var form = new ReportDesignerForm(LayoutFile(), DataFile("Job.ds"), 5))
+            {
+                form.WindowState = FormWindowState.Minimized;
+                form.StoreAndSaveSettingsEx();
+            }
+            stored = new ReportDesignerFormSettings("ReportDesignerForm").Read();
+            Assert.Equal(new[] { 60, 70, 700, 500, (int)FormWindowState.Normal }, new[] { stored.Left, stored.Top, stored.Width, stored.Height, (int)stored.State });
         }
 
         [Fact]

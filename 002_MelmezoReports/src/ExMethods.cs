@@ -44,8 +44,8 @@ namespace Melmezo.Reports
             // A null text becomes empty in both Tag and Text, since TruncateEx returns an empty
             // string for null.
             tb.Tag = text ?? string.Empty;
-            var font = new Font(tb.Font.FontFamily.ToString(), tb.Font.Size);
-            tb.Text = text.TruncateEx(font, tb.Width, tb.Height);
+            using (var font = new Font(tb.Font.FontFamily, tb.Font.Size))
+                tb.Text = text.TruncateEx(font, tb.Width, tb.Height);
         }
 
         public static void LoadRecentEx(this ComboBox cb, string addinName)

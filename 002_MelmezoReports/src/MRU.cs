@@ -35,7 +35,7 @@ namespace Melmezo.Reports
             {
                 if (key != null && key.ValueCount > 0)
                 {
-                    for (var c = 1; c < MaxItems; c++)
+                    for (var c = 1; c <= MaxItems; c++)
                     {
                         // Names are formatted with two digits to match SaveList, and a missing
                         // number is skipped instead of ending the loop.

@@ -167,8 +167,8 @@ namespace Melmezo.Reports
         private static string GetCultureSpec()
         {
             // The culture name comes from the cultureSpec element of Culture.spec next to the
-            // assembly. A missing file or empty text gives en-US, and so does any load error or a
-            // missing element.
+            // assembly. A missing file or empty text gives en-US, and so does any load error, a
+            // missing element or an unknown culture name.
             var culture = string.Empty;
             try
             {
@@ -179,7 +179,7 @@ namespace Melmezo.Reports
                     var xmlDocument = new XmlDocument();
                     xmlDocument.XmlResolver = null;
                     xmlDocument.Load(file);
-                    culture = xmlDocument["cultureSpec"].InnerText;
+                    culture = new System.Globalization.CultureInfo(xmlDocument["cultureSpec"].InnerText).Name;
                 }
             }
             catch

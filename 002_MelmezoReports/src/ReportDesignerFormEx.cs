@@ -49,15 +49,18 @@ namespace Melmezo.Reports
         {
             if (settings == null) settings = new ReportDesignerFormSettings(window.Name);
 
-            settings.State = window.WindowState;
+            // A minimized window is stored as a normal one with its normal bounds, so the next start
+            // does not open minimized.
+            settings.State = window.WindowState == FormWindowState.Minimized ? FormWindowState.Normal : window.WindowState;
             // For a maximized window the bounds fields are left as they were in settings, and only
             // the state is updated.
             if (window.WindowState != FormWindowState.Maximized)
             {
-                settings.Left = window.Location.X;
-                settings.Top = window.Location.Y;
-                settings.Width = window.Size.Width;
-                settings.Height = window.Size.Height;
+                var bounds = window.WindowState == FormWindowState.Minimized ? window.RestoreBounds : window.Bounds;
+                settings.Left = bounds.X;
+                settings.Top = bounds.Y;
+                settings.Width = bounds.Width;
+                settings.Height = bounds.Height;
             }
         }
 
