@@ -19,7 +19,7 @@ namespace Melmezo.Reports
             // The copy is needed because ModifyString makes MeasureText write the ellipsized text
             // into the string's own buffer, and the copy keeps the caller's string unchanged.
             var txt = string.Copy(s.Trim());
-            var nologo = txt;
+            var original = txt;
             try
             {
                 var maxSize = new Size(width, height);
@@ -33,7 +33,7 @@ namespace Melmezo.Reports
             }
             catch
             {
-                txt = nologo;
+                txt = original;
             }
             return txt;
         }

@@ -39,7 +39,7 @@ namespace Melmezo.Reports
         {
             // Starting from the fallback means a failed lookup still yields a usable label rather
             // than an empty string.
-            string val = (string)defaultVal;
+            string val = defaultVal;
             // The path comes from the add-in assembly's own location, not from the host process's
             // working directory. The text file must therefore ship in the same folder as this
             // assembly.
@@ -111,7 +111,7 @@ namespace Melmezo.Reports
         /// </summary>
         public static string GetFieldName(string fieldName)
         {
-            string rval = (string)fieldName;
+            string rval = fieldName;
             // The flags are read once, up front, so every branch below sees the same capability
             // values during this call.
             Boolean isNestingSupported = Program.IsNestingSupported;

@@ -28,12 +28,12 @@ namespace Melmezo.Reports
             if (settings.Left < 0) settings.Left = 0;
             if (settings.Top < 0) settings.Top = 0;
             var loc = new Point(settings.Left, settings.Top);
-            var srz = new Size(settings.Width, settings.Height);
-            if (settings.State == FormWindowState.Maximized || IsWindowLocationOK(loc, srz))
+            var size = new Size(settings.Width, settings.Height);
+            if (settings.State == FormWindowState.Maximized || IsWindowLocationOK(loc, size))
             {
                 window.StartPosition = FormStartPosition.Manual;
                 window.Location = loc;
-                window.Size = srz;
+                window.Size = size;
                 window.WindowState = settings.State;
             }
         }

@@ -16,7 +16,7 @@ namespace Melmezo.Reports
         /// </summary>
         public static string ParseClassName(string fullName)
         {
-            string className = (string)fullName;
+            string className = fullName;
             try
             {
                 int assemblyNameIndex = className.IndexOf(",");
@@ -33,7 +33,7 @@ namespace Melmezo.Reports
             }
             catch
             {
-                className = (string)fullName;
+                className = fullName;
             }
             return className;
         }
