@@ -10,30 +10,30 @@ namespace Tests
         [Theory]
         [InlineData(2147483640, 7, 0, 2147483647)]
         [InlineData(2147483640, 8, Overflow, -1)]
-        public void Hwb_AddsUpToIntMaxElseLeavesResult(int left, int right, int hr, int expected)
+        public void AtlAdd_AddsUpToIntMaxElseLeavesResult(int left, int right, int hr, int expected)
         {
             int result = -1;
-            Assert.Equal(hr, Module1.hwb(&result, left, right));
+            Assert.Equal(hr, Module1.AtlAdd(&result, left, right));
             Assert.Equal(expected, result);
         }
 
         [Theory]
         [InlineData(4294967290u, 5u, 0, 4294967295u)]
         [InlineData(4294967290u, 6u, Overflow, 1u)]
-        public void Hwe_AddsUpToUIntMaxElseLeavesResult(uint left, uint right, int hr, uint expected)
+        public void AtlAdd_AddsUpToUIntMaxElseLeavesResult(uint left, uint right, int hr, uint expected)
         {
             uint result = 1u;
-            Assert.Equal(hr, Module1.hwe(&result, left, right));
+            Assert.Equal(hr, Module1.AtlAdd(&result, left, right));
             Assert.Equal(expected, result);
         }
 
         [Theory]
         [InlineData(18446744073709551610UL, 5UL, 0, 18446744073709551615UL)]
         [InlineData(18446744073709551610UL, 6UL, Overflow, 1UL)]
-        public void Hvc_AddsUpToULongMaxElseLeavesResult(ulong left, ulong right, int hr, ulong expected)
+        public void AtlAdd_AddsUpToULongMaxElseLeavesResult(ulong left, ulong right, int hr, ulong expected)
         {
             ulong result = 1UL;
-            Assert.Equal(hr, Module1.hvc(&result, left, right));
+            Assert.Equal(hr, Module1.AtlAdd(&result, left, right));
             Assert.Equal(expected, result);
         }
 
@@ -41,9 +41,9 @@ namespace Tests
         [InlineData(13, 8u, 16)]
         [InlineData(16, 8u, 16)]
         [InlineData(17, 16u, 32)]
-        public void Hwd_RoundsUpToAlignment(int n, uint align, int expected)
+        public void AtlAlignUp_RoundsUpToAlignment(int n, uint align, int expected)
         {
-            Assert.Equal(expected, Module1.hwd(n, align));
+            Assert.Equal(expected, Module1.AtlAlignUp(n, align));
         }
 
         [Fact]
@@ -65,11 +65,11 @@ namespace Tests
         }
 
         [Fact]
-        public void Hmp_FailedMallocRaisesOutOfMemoryAndStoresNothing()
+        public void AllocateHeap_FailedMallocRaisesOutOfMemoryAndStoresNothing()
         {
             long* field = stackalloc long[1];
             *field = 7L;
-            Assert.Throws<OutOfMemoryException>(() => Module1.hmp((ATL.uy*)field, ulong.MaxValue));
+            Assert.Throws<OutOfMemoryException>(() => Module1.AllocateHeap((ATL.uy*)field, ulong.MaxValue));
             Assert.Equal(7L, *field);
         }
 

@@ -24,9 +24,9 @@ internal partial class Module1
 
 	{
 
-		// Count and element size go to gpf separately. Any release of this block must pass the
-		// same size, 4, to gpg.
-		return (uint*)gpf((ulong)_Count, 4uL, true);
+		// Count and element size go to Allocate separately. Any release of this block must pass the
+		// same size, 4, to Deallocate.
+		return (uint*)Allocate((ulong)_Count, 4uL, true);
 
 	}
 
@@ -37,7 +37,7 @@ internal partial class Module1
 	/// and *ptResult is not written. Example: tLeft 2147483640 leaves room for 7, so tRight 10
 	/// fails.
 	/// </summary>
-	internal unsafe static int hwb(int* ptResult, int tLeft, int tRight)
+	internal unsafe static int AtlAdd(int* ptResult, int tLeft, int tRight)
 
 	{
 
@@ -79,7 +79,7 @@ internal partial class Module1
 	/// Rounds n up to the next multiple of nAlign. The mask only works when nAlign is a power of
 	/// two. Example: n 13 with nAlign 8 gives (13 + 7) &amp; ~7 = 16, and n 16 stays 16.
 	/// </summary>
-	internal static int hwd(int n, uint nAlign)
+	internal static int AtlAlignUp(int n, uint nAlign)
 
 	{
 
@@ -90,10 +90,10 @@ internal partial class Module1
 
 
 	/// <summary>
-	/// Checked uint add with the same contract as hwb. The sum is stored through an int pointer,
-	/// which keeps the same 32 bits. Example: tLeft 4294967290 leaves room for 5.
+	/// Checked uint add with the same contract as the int AtlAdd. The sum is stored through an int
+	/// pointer, which keeps the same 32 bits. Example: tLeft 4294967290 leaves room for 5.
 	/// </summary>
-	internal unsafe static int hwe(uint* ptResult, uint tLeft, uint tRight)
+	internal unsafe static int AtlAdd(uint* ptResult, uint tLeft, uint tRight)
 
 	{
 
@@ -151,7 +151,7 @@ internal partial class Module1
 
 		// n * 24 is not checked here. n must stay within the htf limit so the byte count does not
 		// wrap.
-		return (std.ir*)jep(n * 24uL);
+		return (std.ir*)AllocateBytes(n * 24uL);
 
 	}
 
@@ -162,7 +162,7 @@ internal partial class Module1
 	{
 
 		// Same 24-byte size as hqc, bounded by the htg limit.
-		return (Geometry.ip*)jep(n * 24uL);
+		return (Geometry.ip*)AllocateBytes(n * 24uL);
 
 	}
 
@@ -192,9 +192,9 @@ internal partial class Module1
 
 	{
 
-		// gpg is given the count and element size again. The 48 must match the allocation made by
-		// hut or hva.
-		gpg((void*)_Ptr, (ulong)_Count, 48uL);
+		// Deallocate is given the count and element size again. The 48 must match the allocation
+		// made by hut or hva.
+		Deallocate((void*)_Ptr, (ulong)_Count, 48uL);
 
 	}
 
@@ -257,7 +257,7 @@ internal partial class Module1
 
 	{
 
-		gpg((void*)_Ptr, (ulong)_Count, 1uL);
+		Deallocate((void*)_Ptr, (ulong)_Count, 1uL);
 
 	}
 
@@ -417,7 +417,7 @@ internal partial class Module1
 	{
 
 		// The 64 must match the size used by htt and huw.
-		gpg((void*)_Ptr, (ulong)_Count, 64uL);
+		Deallocate((void*)_Ptr, (ulong)_Count, 64uL);
 
 	}
 
@@ -450,7 +450,7 @@ internal partial class Module1
 
 	{
 
-		return (std.ki*)gpf((ulong)_Count, 16uL, true);
+		return (std.ki*)Allocate((ulong)_Count, 16uL, true);
 
 	}
 
@@ -539,7 +539,7 @@ internal partial class Module1
 	{
 
 		// The 32 must match the size used by hux and hud for the same node type.
-		gpg((void*)_Ptr, (ulong)_Count, 32uL);
+		Deallocate((void*)_Ptr, (ulong)_Count, 32uL);
 
 	}
 
@@ -608,7 +608,7 @@ internal partial class Module1
 	{
 
 		// The 56 must match the size used by huj and huy.
-		gpg((void*)_Ptr, (ulong)_Count, 56uL);
+		Deallocate((void*)_Ptr, (ulong)_Count, 56uL);
 
 	}
 
@@ -664,7 +664,7 @@ internal partial class Module1
 
 	{
 
-		gpg((void*)_Ptr, (ulong)_Count, 32uL);
+		Deallocate((void*)_Ptr, (ulong)_Count, 32uL);
 
 	}
 
@@ -740,7 +740,7 @@ internal partial class Module1
 
 	{
 
-		return (sbyte*)gpf((ulong)_Count, 1uL, true);
+		return (sbyte*)Allocate((ulong)_Count, 1uL, true);
 
 	}
 
@@ -762,7 +762,7 @@ internal partial class Module1
 
 	{
 
-		return (std.xy*)gpf((ulong)_Count, 64uL, true);
+		return (std.xy*)Allocate((ulong)_Count, 64uL, true);
 
 	}
 
@@ -812,7 +812,7 @@ internal partial class Module1
 
 	{
 
-		return (std.alr*)gpf((ulong)_Count, 32uL, true);
+		return (std.alr*)Allocate((ulong)_Count, 32uL, true);
 
 	}
 
@@ -832,7 +832,7 @@ internal partial class Module1
 
 	{
 
-		return (std.ami*)gpf((ulong)_Count, 56uL, true);
+		return (std.ami*)Allocate((ulong)_Count, 56uL, true);
 
 	}
 
@@ -852,7 +852,7 @@ internal partial class Module1
 
 	{
 
-		return (std.amq*)gpf((ulong)_Count, 32uL, true);
+		return (std.amq*)Allocate((ulong)_Count, 32uL, true);
 
 	}
 
@@ -904,7 +904,7 @@ internal partial class Module1
 
 	{
 
-		return (std.afw*)gpf((ulong)_Count, 48uL, true);
+		return (std.afw*)Allocate((ulong)_Count, 48uL, true);
 
 	}
 
@@ -924,7 +924,7 @@ internal partial class Module1
 
 	{
 
-		return (sbyte*)gpf((ulong)_Count, 1uL, true);
+		return (sbyte*)Allocate((ulong)_Count, 1uL, true);
 
 	}
 
@@ -934,7 +934,7 @@ internal partial class Module1
 
 	{
 
-		return (std.xy*)gpf((ulong)_Count, 64uL, true);
+		return (std.xy*)Allocate((ulong)_Count, 64uL, true);
 
 	}
 
@@ -954,7 +954,7 @@ internal partial class Module1
 
 	{
 
-		return (std.alr*)gpf((ulong)_Count, 32uL, true);
+		return (std.alr*)Allocate((ulong)_Count, 32uL, true);
 
 	}
 
@@ -974,7 +974,7 @@ internal partial class Module1
 
 	{
 
-		return (std.ami*)gpf((ulong)_Count, 56uL, true);
+		return (std.ami*)Allocate((ulong)_Count, 56uL, true);
 
 	}
 
@@ -994,7 +994,7 @@ internal partial class Module1
 
 	{
 
-		return (std.amq*)gpf((ulong)_Count, 32uL, true);
+		return (std.amq*)Allocate((ulong)_Count, 32uL, true);
 
 	}
 
@@ -1004,7 +1004,7 @@ internal partial class Module1
 
 	{
 
-		return (std.afw*)gpf((ulong)_Count, 48uL, true);
+		return (std.afw*)Allocate((ulong)_Count, 48uL, true);
 
 	}
 
@@ -1024,7 +1024,7 @@ internal partial class Module1
 	/// Checked ulong add with the same contract. The sum is stored through a long pointer, which
 	/// keeps the same 64 bits.
 	/// </summary>
-	internal unsafe static int hvc(ulong* ptResult, ulong tLeft, ulong tRight)
+	internal unsafe static int AtlAdd(ulong* ptResult, ulong tLeft, ulong tRight)
 
 	{
 
@@ -1288,7 +1288,7 @@ internal partial class Module1
 	/// Checked 64-bit multiply. It writes tLeft * tRight to *ptResult and returns 0. If the product
 	/// would pass ulong.MaxValue, it returns a nonzero failure code and leaves *ptResult untouched.
 	/// </summary>
-	internal unsafe static int hwa(ulong* ptResult, ulong tLeft, ulong tRight)
+	internal unsafe static int AtlMultiply(ulong* ptResult, ulong tLeft, ulong tRight)
 
 	{
 
@@ -1407,10 +1407,10 @@ internal partial class Module1
 
 
 	/// <summary>
-	/// Same check as hwa, but the product is returned directly. On overflow the failure code goes
-	/// to gfk, and 0 is returned only if gfk comes back.
+	/// Same check as AtlMultiply, but the product is returned directly. On overflow the failure
+	/// code goes to AtlThrow, and 0 is returned only if AtlThrow comes back.
 	/// </summary>
-	internal unsafe static ulong hys(ulong tLeft, ulong tRight)
+	internal unsafe static ulong AtlMultiplyThrow(ulong tLeft, ulong tRight)
 
 	{
 
@@ -1436,7 +1436,7 @@ internal partial class Module1
 
 		else
 		{
-			gfk(-2147024362);
+			AtlThrow(-2147024362);
 			result = 0uL;
 		}
 
@@ -1447,10 +1447,10 @@ internal partial class Module1
 
 
 	/// <summary>
-	/// Checked 64-bit add with the same failure handling as hys. Example: tLeft ulong.MaxValue - 5
-	/// accepts tRight up to 5 only.
+	/// Checked 64-bit add with the same failure handling as AtlMultiplyThrow. Example: tLeft
+	/// ulong.MaxValue - 5 accepts tRight up to 5 only.
 	/// </summary>
-	internal unsafe static ulong hyt(ulong tLeft, ulong tRight)
+	internal unsafe static ulong AtlAddThrow(ulong tLeft, ulong tRight)
 
 	{
 
@@ -1465,7 +1465,7 @@ internal partial class Module1
 		}
 		else
 		{
-			gfk(-2147024362);
+			AtlThrow(-2147024362);
 			result = 0uL;
 		}
 
@@ -2527,7 +2527,7 @@ internal partial class Module1
 	{
 
 		// The 24 must match the size used by ijc.
-		gpg((void*)_Ptr, (ulong)_Count, 24uL);
+		Deallocate((void*)_Ptr, (ulong)_Count, 24uL);
 
 	}
 
@@ -2584,7 +2584,7 @@ internal partial class Module1
 	{
 
 		// The 16 must match the size used by ijf.
-		gpg((void*)_Ptr, (ulong)_Count, 16uL);
+		Deallocate((void*)_Ptr, (ulong)_Count, 16uL);
 
 	}
 
@@ -2676,7 +2676,7 @@ internal partial class Module1
 
 	{
 
-		return (std.pp*)gpf((ulong)_Count, 24uL, true);
+		return (std.pp*)Allocate((ulong)_Count, 24uL, true);
 
 	}
 
@@ -2726,7 +2726,7 @@ internal partial class Module1
 
 	{
 
-		return (Rep.SnapRep*)gpf((ulong)_Count, 16uL, true);
+		return (Rep.SnapRep*)Allocate((ulong)_Count, 16uL, true);
 
 	}
 
@@ -2766,7 +2766,7 @@ internal partial class Module1
 
 	{
 
-		gpg((void*)_Ptr, (ulong)_Count, 16uL);
+		Deallocate((void*)_Ptr, (ulong)_Count, 16uL);
 
 	}
 
@@ -2786,7 +2786,7 @@ internal partial class Module1
 
 	{
 
-		gpg((void*)_Ptr, (ulong)_Count, 24uL);
+		Deallocate((void*)_Ptr, (ulong)_Count, 24uL);
 
 	}
 

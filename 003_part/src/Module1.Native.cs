@@ -7,37 +7,39 @@ using System.Runtime.InteropServices;
 internal unsafe partial class Module1
 {
     /// <summary>
-    /// Hands out a block of _Count * _Sz bytes; gpg releases it. A product that does not fit in
-    /// 64 bits (a count above the ceilings hih, his, hjg, ... give) is refused, not wrapped.
+    /// Hands out a block of _Count * _Sz bytes; Deallocate releases it. A product that does not fit
+    /// in 64 bits (a count above the ceilings hih, his, hjg, ... give) is refused, not wrapped.
     /// </summary>
-    internal static void* gpf(ulong _Count, ulong _Sz, bool _Try_aligned_allocation)
+    internal static void* Allocate(ulong _Count, ulong _Sz, bool _Try_aligned_allocation)
     {
         return (void*)Marshal.AllocHGlobal((IntPtr)checked((long)(_Count * _Sz)));
     }
 
     /// <summary>
-    /// Releases a block from gpf. The callers pass the count and element size it was made with.
+    /// Releases a block from Allocate. The callers pass the count and element size it was made
+    /// with.
     /// </summary>
-    internal static void gpg(void* _Ptr, ulong _Count, ulong _Sz)
+    internal static void Deallocate(void* _Ptr, ulong _Count, ulong _Sz)
     {
         Marshal.FreeHGlobal((IntPtr)_Ptr);
     }
 
     /// <summary>
-    /// Hands out _Size bytes; jeq releases it. The callers compute the byte size themselves.
+    /// Hands out _Size bytes; DeallocateBytes releases it. The callers compute the byte size
+    /// themselves.
     /// </summary>
-    internal static void* jep(ulong _Size)
+    internal static void* AllocateBytes(ulong _Size)
     {
         return (void*)Marshal.AllocHGlobal((IntPtr)(long)_Size);
     }
 
-    internal static void jeq(void* _Ptr, ulong _Size)
+    internal static void DeallocateBytes(void* _Ptr, ulong _Size)
     {
         Marshal.FreeHGlobal((IntPtr)_Ptr);
     }
 
     /// <summary>
-    /// As in C: null when the block cannot be had, which hmp, hmq and hmr test for.
+    /// As in C: null when the block cannot be had, which the AllocateHeap overloads test for.
     /// </summary>
     internal static void* malloc(ulong _Size)
     {
@@ -57,9 +59,10 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Raises the failure for an HRESULT, e.g. OutOfMemoryException for E_OUTOFMEMORY (hmp).
+    /// Raises the failure for an HRESULT, e.g. OutOfMemoryException for E_OUTOFMEMORY
+    /// (AllocateHeap).
     /// </summary>
-    internal static void gfk(int hr)
+    internal static void AtlThrow(int hr)
     {
         Marshal.ThrowExceptionForHR(hr);
     }
@@ -216,10 +219,10 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Assigns up to _Count characters of _Right, from _Roff on, to the string a and returns a.
-    /// A string keeps its characters at offset 0 while its capacity (offset 24) is below 16, else
-    /// a pointer to a block of capacity + 1 chars (gpf/gpg, element size 1); its length is at
-    /// offset 16 and a 0 follows the last character.
+    /// Assigns up to _Count characters of _Right, from _Roff on, to the string a and returns a. A
+    /// string keeps its characters at offset 0 while its capacity (offset 24) is below 16, else a
+    /// pointer to a block of capacity + 1 chars (Allocate/Deallocate, element size 1); its length
+    /// is at offset 16 and a 0 follows the last character.
     /// </summary>
     internal static std.hu* hgx(std.hu* a, std.hu* _Right, ulong _Roff, ulong _Count)
     {
@@ -234,10 +237,10 @@ internal unsafe partial class Module1
         if (res < num)
         {
             // a != _Right here, since _Right's own capacity holds num characters.
-            sbyte* buf = (sbyte*)gpf(num + 1UL, 1UL, true);
+            sbyte* buf = (sbyte*)Allocate(num + 1UL, 1UL, true);
             if (15UL < res)
             {
-                gpg((void*)*(long*)a, res + 1UL, 1UL);
+                Deallocate((void*)*(long*)a, res + 1UL, 1UL);
             }
 
             *(long*)a = (long)buf;

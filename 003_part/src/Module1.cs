@@ -24,9 +24,9 @@ internal unsafe partial class Module1
 
     internal static void hcr(std.acj* a, std.pq* _Ptr, ulong _Count)
     {
-        // The count and the 24-byte element size must match those used to allocate, because gpg
-        // receives both.
-        gpg((void*)_Ptr, _Count, 24UL);
+        // The count and the 24-byte element size must match those used to allocate, because
+        // Deallocate receives both.
+        Deallocate((void*)_Ptr, _Count, 24UL);
     }
 
     internal static std.pq** hcu(std.acl* a)
@@ -56,7 +56,7 @@ internal unsafe partial class Module1
     internal static void hcx(std.acq* a, Rep.point* _Ptr, ulong _Count)
     {
         // The element size is 12, the same value hjb and hnq allocate with.
-        gpg((void*)_Ptr, _Count, 12UL);
+        Deallocate((void*)_Ptr, _Count, 12UL);
     }
 
     internal static Rep.point** hda(std.acs* a)
@@ -107,7 +107,7 @@ internal unsafe partial class Module1
     internal static void hdx(std.adp* a)
     {
         // Releases the single 32-byte node whose address is stored at offset 0 of a.
-        gpg((void*)*(long*)a, 1UL, 32UL);
+        Deallocate((void*)*(long*)a, 1UL, 32UL);
     }
 
     internal static CChuckStepDef** hea(std.adr* a)
@@ -173,7 +173,7 @@ internal unsafe partial class Module1
     internal static void her(std.aeh* a)
     {
         // Releases the single 56-byte node stored at offset 0 of a. The size matches hkj and hor.
-        gpg((void*)*(long*)a, 1UL, 56UL);
+        Deallocate((void*)*(long*)a, 1UL, 56UL);
     }
 
     internal static std.aei* het(std.aei* a, std.aei* b, std._Nil A_0)
@@ -183,7 +183,7 @@ internal unsafe partial class Module1
 
     internal static void heu(std.aed* a, int* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 4UL);
+        Deallocate((void*)_Ptr, _Count, 4UL);
     }
 
     internal static std.aed* hev(std.aed* a, std.aed* b, std._Nil A_0)
@@ -198,12 +198,12 @@ internal unsafe partial class Module1
 
     internal static void hex(std.aej* a)
     {
-        gpg((void*)*(long*)a, 1UL, 32UL);
+        Deallocate((void*)*(long*)a, 1UL, 32UL);
     }
 
     internal static void hfa(std.ach* a, uint* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 4UL);
+        Deallocate((void*)_Ptr, _Count, 4UL);
     }
 
     /// <summary>
@@ -226,9 +226,9 @@ internal unsafe partial class Module1
 
     internal static void hff(std.afe* a, std.ir* _Ptr, ulong _Count)
     {
-        // jeq takes a byte size rather than a count. For example, 10 elements give 10 * 24 = 240
-        // bytes, the same product hli passes to jep.
-        jeq((void*)_Ptr, _Count * 24UL);
+        // DeallocateBytes takes a byte size rather than a count. For example, 10 elements give 10 *
+        // 24 = 240 bytes, the same product hli passes to AllocateBytes.
+        DeallocateBytes((void*)_Ptr, _Count * 24UL);
     }
 
     internal static std.ir** hfi(std.afg* a)
@@ -276,7 +276,7 @@ internal unsafe partial class Module1
 
     internal static void hfn(std.afi* a, Geometry.ip* _Ptr, ulong _Count)
     {
-        jeq((void*)_Ptr, _Count * 24UL);
+        DeallocateBytes((void*)_Ptr, _Count * 24UL);
     }
 
     internal static Geometry.ip** hfq(std.afk* a)
@@ -334,7 +334,7 @@ internal unsafe partial class Module1
     internal static void hgf(std.afv* a)
     {
         // Releases the single 48-byte node stored at offset 0 of a. The size matches hly.
-        gpg((void*)*(long*)a, 1UL, 48UL);
+        Deallocate((void*)*(long*)a, 1UL, 48UL);
     }
 
     internal static std.afw** hgh(std.afw* _Pnode)
@@ -388,19 +388,19 @@ internal unsafe partial class Module1
         return a;
     }
 
-    internal static void hhd(ATL.uy* a)
+    internal static void FreeHeap(ATL.uy* a)
     {
         // Frees the block whose address sits in a's first field. That address must have come from
-        // malloc, as in hmp.
+        // malloc, as in AllocateHeap.
         free((void*)*(long*)a);
     }
 
-    internal static void hhf(ATL.uz* a)
+    internal static void FreeHeap(ATL.uz* a)
     {
         free((void*)*(long*)a);
     }
 
-    internal static void hhh(ATL.va* a)
+    internal static void FreeHeap(ATL.va* a)
     {
         free((void*)*(long*)a);
     }
@@ -459,7 +459,7 @@ internal unsafe partial class Module1
 
     internal static void hhw(std.yb* a, std.ki* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 16UL);
+        Deallocate((void*)_Ptr, _Count, 16UL);
     }
 
     internal static std.ya* ojt(std.xz* a)
@@ -485,7 +485,7 @@ internal unsafe partial class Module1
     internal static void hia(std.yf* a, std.xy* _Pnode)
     {
         // Frees one 64-byte node. The size must match the one the node was allocated with.
-        gpg((void*)_Pnode, 1UL, 64UL);
+        Deallocate((void*)_Pnode, 1UL, 64UL);
     }
 
     /// <summary>
@@ -528,14 +528,14 @@ internal unsafe partial class Module1
 
     internal static void hil(std.yx* a, Ray.CHit* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 48UL);
+        Deallocate((void*)_Ptr, _Count, 48UL);
     }
 
     internal static Ray.CHit* him(std.yx* a, ulong _Count)
     {
-        // Allocates _Count elements of 48 bytes each. The block must go back through gpg with the
-        // same count and element size 48, as hil does.
-        return ((Ray.CHit*)gpf(_Count, 48UL, true));
+        // Allocates _Count elements of 48 bytes each. The block must go back through Deallocate
+        // with the same count and element size 48, as hil does.
+        return ((Ray.CHit*)Allocate(_Count, 48UL, true));
     }
 
     internal static Ray.CHit** ojy(std.yz* a)
@@ -596,9 +596,9 @@ internal unsafe partial class Module1
 
     internal static std.pq* hiy(std.acj* a, ulong _Count)
     {
-        // Allocates _Count std.pq elements of 24 bytes each. Release it with gpg using the same
-        // count and size 24.
-        return ((std.pq*)gpf(_Count, 24UL, true));
+        // Allocates _Count std.pq elements of 24 bytes each. Release it with Deallocate using the
+        // same count and size 24.
+        return ((std.pq*)Allocate(_Count, 24UL, true));
     }
 
     internal static std.ako* hiz(std.acl* a)
@@ -623,9 +623,9 @@ internal unsafe partial class Module1
 
     internal static Rep.point* hjb(std.acq* a, ulong _Count)
     {
-        // Allocates _Count Rep.point elements of 12 bytes each. Release it with gpg using the same
-        // count and size 12.
-        return ((Rep.point*)gpf(_Count, 12UL, true));
+        // Allocates _Count Rep.point elements of 12 bytes each. Release it with Deallocate using
+        // the same count and size 12.
+        return ((Rep.point*)Allocate(_Count, 12UL, true));
     }
 
     internal static std.akt* hjc(std.acs* a)
@@ -653,7 +653,7 @@ internal unsafe partial class Module1
 
     internal static void hjh(std.aku* a, std.pq* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 24UL);
+        Deallocate((void*)_Ptr, _Count, 24UL);
     }
 
     internal static ulong hjj(std.pq* a)
@@ -665,7 +665,7 @@ internal unsafe partial class Module1
 
     internal static void hjk(std.akv* a, Rep.point* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 12UL);
+        Deallocate((void*)_Ptr, _Count, 12UL);
     }
 
     internal static std.alo* hjl(std.aln* a)
@@ -700,7 +700,7 @@ internal unsafe partial class Module1
 
     internal static void hjq(std.adp* a, std.alr* _Pnode)
     {
-        gpg((void*)_Pnode, 1UL, 32UL);
+        Deallocate((void*)_Pnode, 1UL, 32UL);
     }
 
     internal static std.dy* hjt(std.dz* a, std.dy* b)
@@ -711,7 +711,7 @@ internal unsafe partial class Module1
 
     internal static void hjv(std.als* a, CChuckStepDef* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 24UL);
+        Deallocate((void*)_Ptr, _Count, 24UL);
     }
 
     internal static std.alu* hjx(std.adr* a)
@@ -790,7 +790,7 @@ internal unsafe partial class Module1
 
     internal static void hkj(std.aeh* a, std.ami* _Pnode)
     {
-        gpg((void*)_Pnode, 1UL, 56UL);
+        Deallocate((void*)_Pnode, 1UL, 56UL);
     }
 
     internal static std.amj* hkm(std.eb* a, std.amj* b)
@@ -821,7 +821,7 @@ internal unsafe partial class Module1
 
     internal static int* hks(std.aed* a, ulong _Count)
     {
-        return ((int*)gpf(_Count, 4UL, true));
+        return ((int*)Allocate(_Count, 4UL, true));
     }
 
     internal static std.amq** hkt(std.aej* a)
@@ -841,7 +841,7 @@ internal unsafe partial class Module1
 
     internal static void hkv(std.aej* a, std.amq* _Pnode)
     {
-        gpg((void*)_Pnode, 1UL, 32UL);
+        Deallocate((void*)_Pnode, 1UL, 32UL);
     }
 
     internal static std.ec* hkz(std.ed* a, std.ec* b)
@@ -852,7 +852,7 @@ internal unsafe partial class Module1
 
     internal static void hlb(std.amp* a, int* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 4UL);
+        Deallocate((void*)_Ptr, _Count, 4UL);
     }
 
     internal static std.ach* hlc(std.amv* a)
@@ -867,12 +867,12 @@ internal unsafe partial class Module1
 
     internal static uint* hld(std.ach* a, ulong _Count)
     {
-        return ((uint*)gpf(_Count, 4UL, true));
+        return ((uint*)Allocate(_Count, 4UL, true));
     }
 
     internal static void hle(std.amw* a, uint* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 4UL);
+        Deallocate((void*)_Ptr, _Count, 4UL);
     }
 
     internal static std.afh* hlg(std.anl* a)
@@ -897,9 +897,9 @@ internal unsafe partial class Module1
 
     internal static std.ir* hli(std.afe* a, ulong _Count)
     {
-        // Allocates _Count * 24 bytes through jep. Release the block with jeq using the same
-        // product, as hff and hlo do.
-        return ((std.ir*)jep(_Count * 24UL));
+        // Allocates _Count * 24 bytes through AllocateBytes. Release the block with DeallocateBytes
+        // using the same product, as hff and hlo do.
+        return ((std.ir*)AllocateBytes(_Count * 24UL));
     }
 
     internal static std.afl* hlj(std.anm* a)
@@ -924,8 +924,9 @@ internal unsafe partial class Module1
 
     internal static Geometry.ip* hll(std.afi* a, ulong _Count)
     {
-        // Allocates _Count * 24 bytes through jep. It is paired with the jeq calls in hfn and hlr.
-        return ((Geometry.ip*)jep(_Count * 24UL));
+        // Allocates _Count * 24 bytes through AllocateBytes. It is paired with the DeallocateBytes
+        // calls in hfn and hlr.
+        return ((Geometry.ip*)AllocateBytes(_Count * 24UL));
     }
 
     internal static ulong hln(std.rb* a)
@@ -935,7 +936,7 @@ internal unsafe partial class Module1
 
     internal static void hlo(std.anp* a, std.ir* ptr, ulong n)
     {
-        jeq((void*)ptr, n * 24UL);
+        DeallocateBytes((void*)ptr, n * 24UL);
     }
 
     internal static ulong hlq(std.ir* a)
@@ -945,7 +946,7 @@ internal unsafe partial class Module1
 
     internal static void hlr(std.anr* a, Geometry.ip* ptr, ulong n)
     {
-        jeq((void*)ptr, n * 24UL);
+        DeallocateBytes((void*)ptr, n * 24UL);
     }
 
     internal static std.anx* hls(std.anx* a)
@@ -961,7 +962,7 @@ internal unsafe partial class Module1
 
     internal static void hlv(std.aoc* a, std.afw* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 48UL);
+        Deallocate((void*)_Ptr, _Count, 48UL);
     }
 
     internal static std.aob* hlw(std.afv* a)
@@ -976,7 +977,7 @@ internal unsafe partial class Module1
 
     internal static void hly(std.afv* a, std.afw* _Pnode)
     {
-        gpg((void*)_Pnode, 1UL, 48UL);
+        Deallocate((void*)_Pnode, 1UL, 48UL);
     }
 
     internal static std.aga* hmc(std.wi* a)
@@ -997,7 +998,7 @@ internal unsafe partial class Module1
     internal static void hmf(std.aga* a, sbyte* _Ptr, ulong _Count)
     {
         // Element size 1, so _Count is the byte count itself.
-        gpg((void*)_Ptr, _Count, 1UL);
+        Deallocate((void*)_Ptr, _Count, 1UL);
     }
 
     internal static std.wm._Bxty* hmh(std.we* a)
@@ -1015,38 +1016,38 @@ internal unsafe partial class Module1
         return (std.wm*)a;
     }
 
-    internal static void hmp(ATL.uy* a, ulong nBytes)
+    internal static void AllocateHeap(ATL.uy* a, ulong nBytes)
     {
         // Allocates nBytes and stores the block pointer in a's first field. When malloc returns
-        // null, gfk is called with a fixed code before the store.
+        // null, AtlThrow is called with a fixed code before the store.
         byte* b = (byte*)malloc(nBytes);
         if ((b) == null)
         {
-            gfk(-2147024882);
+            AtlThrow(-2147024882);
         }
 
         *(long*)(((byte*)a) + 0L) = ((long)b);
     }
 
-    internal static void hmq(ATL.uz* a, ulong nBytes)
+    internal static void AllocateHeap(ATL.uz* a, ulong nBytes)
     {
-        // Same pattern as hmp, for ATL.uz.
+        // Same pattern as AllocateHeap for ATL.uy, here for ATL.uz.
         sbyte* b = (sbyte*)malloc(nBytes);
         if ((b) == null)
         {
-            gfk(-2147024882);
+            AtlThrow(-2147024882);
         }
 
         *(long*)(((byte*)a) + 0L) = ((long)b);
     }
 
-    internal static void hmr(ATL.va* a, ulong nBytes)
+    internal static void AllocateHeap(ATL.va* a, ulong nBytes)
     {
-        // Same pattern as hmp, for ATL.va.
+        // Same pattern as AllocateHeap for ATL.uy, here for ATL.va.
         sbyte* b = (sbyte*)malloc(nBytes);
         if ((b) == null)
         {
-            gfk(-2147024882);
+            AtlThrow(-2147024882);
         }
 
         *(long*)(((byte*)a) + 0L) = ((long)b);
@@ -1065,7 +1066,7 @@ internal unsafe partial class Module1
 
     internal static std.ki* hmt(std.yb* a, ulong _Count)
     {
-        return ((std.ki*)gpf(_Count, 16UL, true));
+        return ((std.ki*)Allocate(_Count, 16UL, true));
     }
 
     internal static std.yb* oju(std.xz* a)
@@ -1081,7 +1082,7 @@ internal unsafe partial class Module1
 
     internal static void hmw(std.aor* a, std.xy* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 64UL);
+        Deallocate((void*)_Ptr, _Count, 64UL);
     }
 
     internal static std.ye* ojw(std.yf* a)
@@ -1113,7 +1114,7 @@ internal unsafe partial class Module1
 
     internal static void hne(std.aos* a, std.ki* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 16UL);
+        Deallocate((void*)_Ptr, _Count, 16UL);
     }
 
     internal static std.ahl* hnf(std.ahi* a)
@@ -1139,12 +1140,12 @@ internal unsafe partial class Module1
 
     internal static Ray.CHit* hnh(std.ahk* a, ulong _Count)
     {
-        return ((Ray.CHit*)gpf(_Count, 48UL, true));
+        return ((Ray.CHit*)Allocate(_Count, 48UL, true));
     }
 
     internal static void hni(std.ahk* a, Ray.CHit* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 48UL);
+        Deallocate((void*)_Ptr, _Count, 48UL);
     }
 
     internal static std.ahk* hnj(std.ahk* a, std.ahk* A_0)
@@ -1186,12 +1187,12 @@ internal unsafe partial class Module1
 
     internal static std.pq* hnp(std.aku* a, ulong _Count)
     {
-        return ((std.pq*)gpf(_Count, 24UL, true));
+        return ((std.pq*)Allocate(_Count, 24UL, true));
     }
 
     internal static Rep.point* hnq(std.akv* a, ulong _Count)
     {
-        return ((Rep.point*)gpf(_Count, 12UL, true));
+        return ((Rep.point*)Allocate(_Count, 12UL, true));
     }
 
     internal static std.alo* olm(std.aln* a)
@@ -1236,7 +1237,7 @@ internal unsafe partial class Module1
 
     internal static void hnw(std.ado* a, std.alr* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 32UL);
+        Deallocate((void*)_Ptr, _Count, 32UL);
     }
 
     internal static std.alq* hnx(std.alq* a, std.alq* A_0)
@@ -1298,7 +1299,7 @@ internal unsafe partial class Module1
 
     internal static void hok(std.arq* a, CChuckStepDef* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 24UL);
+        Deallocate((void*)_Ptr, _Count, 24UL);
     }
 
     internal static std.amd* hol(std.amc* a)
@@ -1351,7 +1352,7 @@ internal unsafe partial class Module1
 
     internal static void hor(std.aeg* a, std.ami* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 56UL);
+        Deallocate((void*)_Ptr, _Count, 56UL);
     }
 
     internal static std.amh* hos(std.amh* a, std.amh* A_0)
@@ -1435,7 +1436,7 @@ internal unsafe partial class Module1
 
     internal static void hpi(std.aei* a, std.amq* _Ptr, ulong _Count)
     {
-        gpg((void*)_Ptr, _Count, 32UL);
+        Deallocate((void*)_Ptr, _Count, 32UL);
     }
 
     internal static std.amn* hpj(std.amn* a, std.amn* A_0)
@@ -1484,7 +1485,7 @@ internal unsafe partial class Module1
 
     internal static int* hpv(std.amp* a, ulong _Count)
     {
-        return ((int*)gpf(_Count, 4UL, true));
+        return ((int*)Allocate(_Count, 4UL, true));
     }
 
     internal static std.amp* hpw(std.amp* a, std.amp* A_0)
