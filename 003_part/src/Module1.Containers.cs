@@ -26,7 +26,7 @@ internal partial class Module1
 
 		// Count and element size go to Allocate separately. Any release of this block must pass the
 		// same size, 4, to Deallocate.
-		return (uint*)Allocate((ulong)_Count, 4uL, true);
+		return (uint*)Allocate(_Count, 4uL, true);
 
 	}
 
@@ -43,7 +43,7 @@ internal partial class Module1
 
 		int result;
 
-		if (2147483647 - tLeft < tRight)
+		if (int.MaxValue - tLeft < tRight)
 
 		{
 
@@ -55,7 +55,7 @@ internal partial class Module1
 
 		{
 
-			*(int*)ptResult = tLeft + tRight;
+			*ptResult = tLeft + tRight;
 
 			result = 0;
 
@@ -90,8 +90,8 @@ internal partial class Module1
 
 
 	/// <summary>
-	/// Checked uint add with the same contract as the int AtlAdd. The sum is stored through an int
-	/// pointer, which keeps the same 32 bits. Example: tLeft 4294967290 leaves room for 5.
+	/// Checked uint add with the same contract as the int AtlAdd. Example: tLeft 4294967290 leaves
+	/// room for 5.
 	/// </summary>
 	internal unsafe static int AtlAdd(uint* ptResult, uint tLeft, uint tRight)
 
@@ -111,7 +111,7 @@ internal partial class Module1
 
 		{
 
-			*(int*)ptResult = (int)(tLeft + tRight);
+			*ptResult = tLeft + tRight;
 
 			result = 0;
 
@@ -194,7 +194,7 @@ internal partial class Module1
 
 		// Deallocate is given the count and element size again. The 48 must match the allocation
 		// made by hut or hva.
-		Deallocate((void*)_Ptr, (ulong)_Count, 48uL);
+		Deallocate(_Ptr, _Count, 48uL);
 
 	}
 
@@ -257,7 +257,7 @@ internal partial class Module1
 
 	{
 
-		Deallocate((void*)_Ptr, (ulong)_Count, 1uL);
+		Deallocate(_Ptr, _Count, 1uL);
 
 	}
 
@@ -417,7 +417,7 @@ internal partial class Module1
 	{
 
 		// The 64 must match the size used by htt and huw.
-		Deallocate((void*)_Ptr, (ulong)_Count, 64uL);
+		Deallocate(_Ptr, _Count, 64uL);
 
 	}
 
@@ -450,7 +450,7 @@ internal partial class Module1
 
 	{
 
-		return (std.ki*)Allocate((ulong)_Count, 16uL, true);
+		return (std.ki*)Allocate(_Count, 16uL, true);
 
 	}
 
@@ -471,7 +471,7 @@ internal partial class Module1
 
 	{
 
-		return (void*)a;
+		return a;
 
 	}
 
@@ -539,7 +539,7 @@ internal partial class Module1
 	{
 
 		// The 32 must match the size used by hux and hud for the same node type.
-		Deallocate((void*)_Ptr, (ulong)_Count, 32uL);
+		Deallocate(_Ptr, _Count, 32uL);
 
 	}
 
@@ -608,7 +608,7 @@ internal partial class Module1
 	{
 
 		// The 56 must match the size used by huj and huy.
-		Deallocate((void*)_Ptr, (ulong)_Count, 56uL);
+		Deallocate(_Ptr, _Count, 56uL);
 
 	}
 
@@ -664,7 +664,7 @@ internal partial class Module1
 
 	{
 
-		Deallocate((void*)_Ptr, (ulong)_Count, 32uL);
+		Deallocate(_Ptr, _Count, 32uL);
 
 	}
 
@@ -730,7 +730,7 @@ internal partial class Module1
 
 		// The whole ulong range is allowed because each element here is one byte; htj allocates
 		// with size 1.
-		return 18446744073709551615uL;
+		return ulong.MaxValue;
 
 	}
 
@@ -740,7 +740,7 @@ internal partial class Module1
 
 	{
 
-		return (sbyte*)Allocate((ulong)_Count, 1uL, true);
+		return (sbyte*)Allocate(_Count, 1uL, true);
 
 	}
 
@@ -762,7 +762,7 @@ internal partial class Module1
 
 	{
 
-		return (std.xy*)Allocate((ulong)_Count, 64uL, true);
+		return (std.xy*)Allocate(_Count, 64uL, true);
 
 	}
 
@@ -812,7 +812,7 @@ internal partial class Module1
 
 	{
 
-		return (std.alr*)Allocate((ulong)_Count, 32uL, true);
+		return (std.alr*)Allocate(_Count, 32uL, true);
 
 	}
 
@@ -832,7 +832,7 @@ internal partial class Module1
 
 	{
 
-		return (std.ami*)Allocate((ulong)_Count, 56uL, true);
+		return (std.ami*)Allocate(_Count, 56uL, true);
 
 	}
 
@@ -852,7 +852,7 @@ internal partial class Module1
 
 	{
 
-		return (std.amq*)Allocate((ulong)_Count, 32uL, true);
+		return (std.amq*)Allocate(_Count, 32uL, true);
 
 	}
 
@@ -904,7 +904,7 @@ internal partial class Module1
 
 	{
 
-		return (std.afw*)Allocate((ulong)_Count, 48uL, true);
+		return (std.afw*)Allocate(_Count, 48uL, true);
 
 	}
 
@@ -914,7 +914,7 @@ internal partial class Module1
 
 	{
 
-		return 18446744073709551615uL;
+		return ulong.MaxValue;
 
 	}
 
@@ -924,7 +924,7 @@ internal partial class Module1
 
 	{
 
-		return (sbyte*)Allocate((ulong)_Count, 1uL, true);
+		return (sbyte*)Allocate(_Count, 1uL, true);
 
 	}
 
@@ -934,7 +934,7 @@ internal partial class Module1
 
 	{
 
-		return (std.xy*)Allocate((ulong)_Count, 64uL, true);
+		return (std.xy*)Allocate(_Count, 64uL, true);
 
 	}
 
@@ -954,7 +954,7 @@ internal partial class Module1
 
 	{
 
-		return (std.alr*)Allocate((ulong)_Count, 32uL, true);
+		return (std.alr*)Allocate(_Count, 32uL, true);
 
 	}
 
@@ -974,7 +974,7 @@ internal partial class Module1
 
 	{
 
-		return (std.ami*)Allocate((ulong)_Count, 56uL, true);
+		return (std.ami*)Allocate(_Count, 56uL, true);
 
 	}
 
@@ -994,7 +994,7 @@ internal partial class Module1
 
 	{
 
-		return (std.amq*)Allocate((ulong)_Count, 32uL, true);
+		return (std.amq*)Allocate(_Count, 32uL, true);
 
 	}
 
@@ -1004,7 +1004,7 @@ internal partial class Module1
 
 	{
 
-		return (std.afw*)Allocate((ulong)_Count, 48uL, true);
+		return (std.afw*)Allocate(_Count, 48uL, true);
 
 	}
 
@@ -1014,15 +1014,14 @@ internal partial class Module1
 
 	{
 
-		return 18446744073709551615uL;
+		return ulong.MaxValue;
 
 	}
 
 
 
 	/// <summary>
-	/// Checked ulong add with the same contract. The sum is stored through a long pointer, which
-	/// keeps the same 64 bits.
+	/// Checked ulong add with the same contract.
 	/// </summary>
 	internal unsafe static int AtlAdd(ulong* ptResult, ulong tLeft, ulong tRight)
 
@@ -1042,7 +1041,7 @@ internal partial class Module1
 
 		{
 
-			*(long*)ptResult = (long)(tLeft + tRight);
+			*ptResult = tLeft + tRight;
 
 			result = 0;
 
@@ -1300,7 +1299,7 @@ internal partial class Module1
 
 		{
 
-			*(long*)ptResult = 0L;
+			*ptResult = 0uL;
 
 			result = 0;
 
@@ -1316,7 +1315,7 @@ internal partial class Module1
 
 		else
 		{
-			*(long*)ptResult = (long)(tLeft * tRight);
+			*ptResult = tLeft * tRight;
 			result = 0;
 		}
 
@@ -1651,7 +1650,7 @@ internal partial class Module1
 	{
 
 		// The size argument is ignored, and p itself is returned as the storage address.
-		return (void*)p;
+		return p;
 
 	}
 
@@ -1667,7 +1666,7 @@ internal partial class Module1
 
 	{
 
-		return (void*)p;
+		return p;
 
 	}
 
@@ -2527,7 +2526,7 @@ internal partial class Module1
 	{
 
 		// The 24 must match the size used by ijc.
-		Deallocate((void*)_Ptr, (ulong)_Count, 24uL);
+		Deallocate(_Ptr, _Count, 24uL);
 
 	}
 
@@ -2584,7 +2583,7 @@ internal partial class Module1
 	{
 
 		// The 16 must match the size used by ijf.
-		Deallocate((void*)_Ptr, (ulong)_Count, 16uL);
+		Deallocate(_Ptr, _Count, 16uL);
 
 	}
 
@@ -2676,7 +2675,7 @@ internal partial class Module1
 
 	{
 
-		return (std.pp*)Allocate((ulong)_Count, 24uL, true);
+		return (std.pp*)Allocate(_Count, 24uL, true);
 
 	}
 
@@ -2726,7 +2725,7 @@ internal partial class Module1
 
 	{
 
-		return (Rep.SnapRep*)Allocate((ulong)_Count, 16uL, true);
+		return (Rep.SnapRep*)Allocate(_Count, 16uL, true);
 
 	}
 
@@ -2766,7 +2765,7 @@ internal partial class Module1
 
 	{
 
-		Deallocate((void*)_Ptr, (ulong)_Count, 16uL);
+		Deallocate(_Ptr, _Count, 16uL);
 
 	}
 
@@ -2786,7 +2785,7 @@ internal partial class Module1
 
 	{
 
-		Deallocate((void*)_Ptr, (ulong)_Count, 24uL);
+		Deallocate(_Ptr, _Count, 24uL);
 
 	}
 

@@ -26,7 +26,7 @@ internal unsafe partial class Module1
     {
         // The count and the 24-byte element size must match those used to allocate, because
         // Deallocate receives both.
-        Deallocate((void*)_Ptr, _Count, 24UL);
+        Deallocate(_Ptr, _Count, 24UL);
     }
 
     internal static std.pq** hcu(std.acl* a)
@@ -56,7 +56,7 @@ internal unsafe partial class Module1
     internal static void hcx(std.acq* a, Rep.point* _Ptr, ulong _Count)
     {
         // The element size is 12, the same value hjb and hnq allocate with.
-        Deallocate((void*)_Ptr, _Count, 12UL);
+        Deallocate(_Ptr, _Count, 12UL);
     }
 
     internal static Rep.point** hda(std.acs* a)
@@ -183,7 +183,7 @@ internal unsafe partial class Module1
 
     internal static void heu(std.aed* a, int* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 4UL);
+        Deallocate(_Ptr, _Count, 4UL);
     }
 
     internal static std.aed* hev(std.aed* a, std.aed* b, std._Nil A_0)
@@ -203,7 +203,7 @@ internal unsafe partial class Module1
 
     internal static void hfa(std.ach* a, uint* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 4UL);
+        Deallocate(_Ptr, _Count, 4UL);
     }
 
     /// <summary>
@@ -211,7 +211,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void hfb(iw* a)
     {
-        *(double*)(((byte*)a) + 0L) = double.MaxValue;
+        *(double*)a = double.MaxValue;
     }
 
     /// <summary>
@@ -220,7 +220,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static std.cq* hfe(std.cq* a, std.ir* _Parg, std._Container_base0* _Pvector)
     {
-        *(long*)(((byte*)a) + 0L) = ((long)_Parg);
+        *(long*)a = ((long)_Parg);
         return a;
     }
 
@@ -228,7 +228,7 @@ internal unsafe partial class Module1
     {
         // DeallocateBytes takes a byte size rather than a count. For example, 10 elements give 10 *
         // 24 = 240 bytes, the same product hli passes to AllocateBytes.
-        DeallocateBytes((void*)_Ptr, _Count * 24UL);
+        DeallocateBytes(_Ptr, _Count * 24UL);
     }
 
     internal static std.ir** hfi(std.afg* a)
@@ -270,13 +270,13 @@ internal unsafe partial class Module1
     /// </summary>
     internal static std.cr* hfm(std.cr* a, Geometry.ip* _Parg, std._Container_base0* _Pvector)
     {
-        *(long*)(((byte*)a) + 0L) = ((long)_Parg);
+        *(long*)a = ((long)_Parg);
         return a;
     }
 
     internal static void hfn(std.afi* a, Geometry.ip* _Ptr, ulong _Count)
     {
-        DeallocateBytes((void*)_Ptr, _Count * 24UL);
+        DeallocateBytes(_Ptr, _Count * 24UL);
     }
 
     internal static Geometry.ip** hfq(std.afk* a)
@@ -373,18 +373,18 @@ internal unsafe partial class Module1
     internal static std.hu* hgx(std.hu* a, std.hu* _Right)
     {
         // Forwards to the four-argument hgx with 0 and ulong.MaxValue as the last two arguments.
-        return hgx(a, _Right, 0UL, ((ulong)ulong.MaxValue));
+        return hgx(a, _Right, 0UL, ulong.MaxValue);
     }
 
     internal static ATL.uu* hhb(ATL.uu* a)
     {
-        *(long*)(((byte*)a) + 0L) = 0L;
+        *(long*)a = 0L;
         return a;
     }
 
     internal static ATL.uw* hhc(ATL.uw* a)
     {
-        *(long*)(((byte*)a) + 0L) = 0L;
+        *(long*)a = 0L;
         return a;
     }
 
@@ -409,13 +409,13 @@ internal unsafe partial class Module1
     {
         // Passes the stored pointer to jio, then clears the field. Any later read of the field
         // sees 0 instead of the released value.
-        jio(*(long*)a + 0L);
+        jio(*(long*)a);
         *(long*)a = 0L;
     }
 
     internal static void hhk(ATL.vc* a)
     {
-        jio(*(long*)a + 0L);
+        jio(*(long*)a);
         *(long*)a = 0L;
     }
 
@@ -428,13 +428,13 @@ internal unsafe partial class Module1
     /// </summary>
     internal static ATL.vd.vf* hhr(ATL.vd.vf* a, ushort** _t)
     {
-        *(long*)(((byte*)a) + 0L) = *(long*)_t;
+        *(long*)a = *(long*)_t;
         return a;
     }
 
     internal static ATL.vd.ve* hhs(ATL.vd.ve* a, sbyte** _t)
     {
-        *(long*)(((byte*)a) + 0L) = *(long*)_t;
+        *(long*)a = *(long*)_t;
         return a;
     }
 
@@ -443,7 +443,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static std.xx* hht(std.xx* a, std.xy* _Pnode, std.ye* _Plist)
     {
-        *(long*)(((byte*)a) + 0L) = ((long)_Pnode);
+        *(long*)a = ((long)_Pnode);
         return a;
     }
 
@@ -459,7 +459,7 @@ internal unsafe partial class Module1
 
     internal static void hhw(std.yb* a, std.ki* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 16UL);
+        Deallocate(_Ptr, _Count, 16UL);
     }
 
     internal static std.ya* ojt(std.xz* a)
@@ -485,7 +485,7 @@ internal unsafe partial class Module1
     internal static void hia(std.yf* a, std.xy* _Pnode)
     {
         // Frees one 64-byte node. The size must match the one the node was allocated with.
-        Deallocate((void*)_Pnode, 1UL, 64UL);
+        Deallocate(_Pnode, 1UL, 64UL);
     }
 
     /// <summary>
@@ -501,7 +501,7 @@ internal unsafe partial class Module1
     {
         // Element-count ceiling of ulong.MaxValue / 16: 18446744073709551615 / 16 =
         // 1152921504606846975, so a count times 16 bytes cannot exceed 64 bits.
-        return ((ulong)1152921504606846975UL);
+        return 1152921504606846975UL;
     }
 
     internal static std.yx* hii(std.ahi* a)
@@ -514,7 +514,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static std.dj* hij(std.dj* a, Ray.CHit* _Parg, std._Container_base0* _Pvector)
     {
-        *(long*)(((byte*)a) + 0L) = ((long)_Parg);
+        *(long*)a = ((long)_Parg);
         return a;
     }
 
@@ -528,7 +528,7 @@ internal unsafe partial class Module1
 
     internal static void hil(std.yx* a, Ray.CHit* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 48UL);
+        Deallocate(_Ptr, _Count, 48UL);
     }
 
     internal static Ray.CHit* him(std.yx* a, ulong _Count)
@@ -566,12 +566,12 @@ internal unsafe partial class Module1
     {
         // ulong.MaxValue / 48 = 384307168202282325. This matches the 48-byte Ray.CHit elements
         // that him and hil allocate and release.
-        return ((ulong)384307168202282325UL);
+        return 384307168202282325UL;
     }
 
     internal static void* hit(std.mc* a)
     {
-        return (void*)a;
+        return a;
     }
 
     internal static std.akm* hiw(std.acg* a)
@@ -641,31 +641,31 @@ internal unsafe partial class Module1
     internal static ulong hje(std.po* a)
     {
         // ulong.MaxValue / 4 = 4611686018427387903. This is the count ceiling for 4-byte elements.
-        return ((ulong)4611686018427387903UL);
+        return 4611686018427387903UL;
     }
 
     internal static ulong hjg(std.pp* a)
     {
         // ulong.MaxValue / 24, rounded down, gives 768614336404564650. This is the count ceiling
         // for 24-byte elements.
-        return ((ulong)768614336404564650UL);
+        return 768614336404564650UL;
     }
 
     internal static void hjh(std.aku* a, std.pq* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 24UL);
+        Deallocate(_Ptr, _Count, 24UL);
     }
 
     internal static ulong hjj(std.pq* a)
     {
         // ulong.MaxValue / 12, rounded down, gives 1537228672809129301. This matches the 12-byte
         // Rep.point blocks from hjb and hnq.
-        return ((ulong)1537228672809129301UL);
+        return 1537228672809129301UL;
     }
 
     internal static void hjk(std.akv* a, Rep.point* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 12UL);
+        Deallocate(_Ptr, _Count, 12UL);
     }
 
     internal static std.alo* hjl(std.aln* a)
@@ -700,7 +700,7 @@ internal unsafe partial class Module1
 
     internal static void hjq(std.adp* a, std.alr* _Pnode)
     {
-        Deallocate((void*)_Pnode, 1UL, 32UL);
+        Deallocate(_Pnode, 1UL, 32UL);
     }
 
     internal static std.dy* hjt(std.dz* a, std.dy* b)
@@ -711,7 +711,7 @@ internal unsafe partial class Module1
 
     internal static void hjv(std.als* a, CChuckStepDef* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 24UL);
+        Deallocate(_Ptr, _Count, 24UL);
     }
 
     internal static std.alu* hjx(std.adr* a)
@@ -739,7 +739,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static std.dm* hka(std.dm* a, int* _Parg, std._Container_base0* _Pvector)
     {
-        *(long*)(((byte*)a) + 0L) = ((long)_Parg);
+        *(long*)a = ((long)_Parg);
         return a;
     }
 
@@ -755,7 +755,7 @@ internal unsafe partial class Module1
 
     internal static ulong hkd(std.qp* a)
     {
-        return ((ulong)4611686018427387903UL);
+        return 4611686018427387903UL;
     }
 
     internal static std.amf* hke(std.ame* a)
@@ -790,7 +790,7 @@ internal unsafe partial class Module1
 
     internal static void hkj(std.aeh* a, std.ami* _Pnode)
     {
-        Deallocate((void*)_Pnode, 1UL, 56UL);
+        Deallocate(_Pnode, 1UL, 56UL);
     }
 
     internal static std.amj* hkm(std.eb* a, std.amj* b)
@@ -841,7 +841,7 @@ internal unsafe partial class Module1
 
     internal static void hkv(std.aej* a, std.amq* _Pnode)
     {
-        Deallocate((void*)_Pnode, 1UL, 32UL);
+        Deallocate(_Pnode, 1UL, 32UL);
     }
 
     internal static std.ec* hkz(std.ed* a, std.ec* b)
@@ -852,7 +852,7 @@ internal unsafe partial class Module1
 
     internal static void hlb(std.amp* a, int* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 4UL);
+        Deallocate(_Ptr, _Count, 4UL);
     }
 
     internal static std.ach* hlc(std.amv* a)
@@ -872,7 +872,7 @@ internal unsafe partial class Module1
 
     internal static void hle(std.amw* a, uint* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 4UL);
+        Deallocate(_Ptr, _Count, 4UL);
     }
 
     internal static std.afh* hlg(std.anl* a)
@@ -931,27 +931,27 @@ internal unsafe partial class Module1
 
     internal static ulong hln(std.rb* a)
     {
-        return ((ulong)768614336404564650UL);
+        return 768614336404564650UL;
     }
 
     internal static void hlo(std.anp* a, std.ir* ptr, ulong n)
     {
-        DeallocateBytes((void*)ptr, n * 24UL);
+        DeallocateBytes(ptr, n * 24UL);
     }
 
     internal static ulong hlq(std.ir* a)
     {
-        return ((ulong)768614336404564650UL);
+        return 768614336404564650UL;
     }
 
     internal static void hlr(std.anr* a, Geometry.ip* ptr, ulong n)
     {
-        DeallocateBytes((void*)ptr, n * 24UL);
+        DeallocateBytes(ptr, n * 24UL);
     }
 
     internal static std.anx* hls(std.anx* a)
     {
-        *(long*)(((byte*)a) + 0L) = 0L;
+        *(long*)a = 0L;
         return a;
     }
 
@@ -962,7 +962,7 @@ internal unsafe partial class Module1
 
     internal static void hlv(std.aoc* a, std.afw* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 48UL);
+        Deallocate(_Ptr, _Count, 48UL);
     }
 
     internal static std.aob* hlw(std.afv* a)
@@ -977,7 +977,7 @@ internal unsafe partial class Module1
 
     internal static void hly(std.afv* a, std.afw* _Pnode)
     {
-        Deallocate((void*)_Pnode, 1UL, 48UL);
+        Deallocate(_Pnode, 1UL, 48UL);
     }
 
     internal static std.aga* hmc(std.wi* a)
@@ -998,7 +998,7 @@ internal unsafe partial class Module1
     internal static void hmf(std.aga* a, sbyte* _Ptr, ulong _Count)
     {
         // Element size 1, so _Count is the byte count itself.
-        Deallocate((void*)_Ptr, _Count, 1UL);
+        Deallocate(_Ptr, _Count, 1UL);
     }
 
     internal static std.wm._Bxty* hmh(std.we* a)
@@ -1026,7 +1026,7 @@ internal unsafe partial class Module1
             AtlThrow(-2147024882);
         }
 
-        *(long*)(((byte*)a) + 0L) = ((long)b);
+        *(long*)a = ((long)b);
     }
 
     internal static void AllocateHeap(ATL.uz* a, ulong nBytes)
@@ -1038,7 +1038,7 @@ internal unsafe partial class Module1
             AtlThrow(-2147024882);
         }
 
-        *(long*)(((byte*)a) + 0L) = ((long)b);
+        *(long*)a = ((long)b);
     }
 
     internal static void AllocateHeap(ATL.va* a, ulong nBytes)
@@ -1050,7 +1050,7 @@ internal unsafe partial class Module1
             AtlThrow(-2147024882);
         }
 
-        *(long*)(((byte*)a) + 0L) = ((long)b);
+        *(long*)a = ((long)b);
     }
 
     internal static std.ya* ola(std.agt* a)
@@ -1061,7 +1061,7 @@ internal unsafe partial class Module1
     internal static ulong hms(std.yb* a, std._Nil A_0)
     {
         // The 16-byte limit, matching hmt, which allocates std.ki elements at 16 bytes each.
-        return ((ulong)1152921504606846975UL);
+        return 1152921504606846975UL;
     }
 
     internal static std.ki* hmt(std.yb* a, ulong _Count)
@@ -1076,13 +1076,13 @@ internal unsafe partial class Module1
 
     internal static std.yd* hmu(std.yd* a, std.xy* _Pnode, std.ye* _Plist)
     {
-        *(long*)(((byte*)a) + 0L) = ((long)_Pnode);
+        *(long*)a = ((long)_Pnode);
         return a;
     }
 
     internal static void hmw(std.aor* a, std.xy* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 64UL);
+        Deallocate(_Ptr, _Count, 64UL);
     }
 
     internal static std.ye* ojw(std.yf* a)
@@ -1097,7 +1097,7 @@ internal unsafe partial class Module1
 
     internal static void hmy(std.yf* a)
     {
-        *(long*)(((byte*)a) + 0L) = hrb(a);
+        *(long*)a = hrb(a);
     }
 
     internal static std.xy** hnb(std.xy* _Pnode)
@@ -1109,12 +1109,12 @@ internal unsafe partial class Module1
     {
         // Reads the pointer stored at offset 0 of a and treats it as the address of a node link.
         // It does not return a's own address.
-        return (std.xy**)*(long*)(((byte*)a) + 0L);
+        return (std.xy**)*(long*)a;
     }
 
     internal static void hne(std.aos* a, std.ki* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 16UL);
+        Deallocate(_Ptr, _Count, 16UL);
     }
 
     internal static std.ahl* hnf(std.ahi* a)
@@ -1135,7 +1135,7 @@ internal unsafe partial class Module1
     internal static ulong hng(std.yx* a, std._Nil A_0)
     {
         // The 48-byte limit, matching the Ray.CHit blocks allocated by hnh and him.
-        return ((ulong)384307168202282325UL);
+        return 384307168202282325UL;
     }
 
     internal static Ray.CHit* hnh(std.ahk* a, ulong _Count)
@@ -1145,7 +1145,7 @@ internal unsafe partial class Module1
 
     internal static void hni(std.ahk* a, Ray.CHit* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 48UL);
+        Deallocate(_Ptr, _Count, 48UL);
     }
 
     internal static std.ahk* hnj(std.ahk* a, std.ahk* A_0)
@@ -1166,7 +1166,7 @@ internal unsafe partial class Module1
     internal static ulong hnm(std.acj* a, std._Nil A_0)
     {
         // The 24-byte limit, matching hiy, which allocates std.pq elements at 24 bytes each.
-        return ((ulong)768614336404564650UL);
+        return 768614336404564650UL;
     }
 
     internal static std.akt* hnn(std.aks* a)
@@ -1182,7 +1182,7 @@ internal unsafe partial class Module1
     internal static ulong hno(std.acq* a, std._Nil A_0)
     {
         // The 12-byte limit, matching hjb, which allocates Rep.point elements at 12 bytes each.
-        return ((ulong)1537228672809129301UL);
+        return 1537228672809129301UL;
     }
 
     internal static std.pq* hnp(std.aku* a, ulong _Count)
@@ -1231,13 +1231,13 @@ internal unsafe partial class Module1
     /// </summary>
     internal static std.dy* hnv(std.dy* a, std.alr* _Pnode, std.aro* _Plist)
     {
-        *(long*)(((byte*)a) + 0L) = ((long)_Pnode);
+        *(long*)a = ((long)_Pnode);
         return a;
     }
 
     internal static void hnw(std.ado* a, std.alr* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 32UL);
+        Deallocate(_Ptr, _Count, 32UL);
     }
 
     internal static std.alq* hnx(std.alq* a, std.alq* A_0)
@@ -1252,7 +1252,7 @@ internal unsafe partial class Module1
 
     internal static void hoa(std.adp* a)
     {
-        *(long*)(((byte*)a) + 0L) = hru(a);
+        *(long*)a = hru(a);
     }
 
     /// <summary>
@@ -1299,7 +1299,7 @@ internal unsafe partial class Module1
 
     internal static void hok(std.arq* a, CChuckStepDef* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 24UL);
+        Deallocate(_Ptr, _Count, 24UL);
     }
 
     internal static std.amd* hol(std.amc* a)
@@ -1332,7 +1332,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static std.amj* hon(std.amj* a, std.ami* _Pnode, std.ars* _Plist)
     {
-        *(long*)(((byte*)a) + 0L) = ((long)_Pnode);
+        *(long*)a = ((long)_Pnode);
         return a;
     }
 
@@ -1352,7 +1352,7 @@ internal unsafe partial class Module1
 
     internal static void hor(std.aeg* a, std.ami* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 56UL);
+        Deallocate(_Ptr, _Count, 56UL);
     }
 
     internal static std.amh* hos(std.amh* a, std.amh* A_0)
@@ -1367,7 +1367,7 @@ internal unsafe partial class Module1
 
     internal static void hov(std.aeh* a)
     {
-        *(long*)(((byte*)a) + 0L) = hsi(a);
+        *(long*)a = hsi(a);
     }
 
     internal static std.ami** hoy(std.ami* _Pnode)
@@ -1430,13 +1430,13 @@ internal unsafe partial class Module1
     /// </summary>
     internal static std.ec* hph(std.ec* a, std.amq* _Pnode, std.art* _Plist)
     {
-        *(long*)(((byte*)a) + 0L) = ((long)_Pnode);
+        *(long*)a = ((long)_Pnode);
         return a;
     }
 
     internal static void hpi(std.aei* a, std.amq* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count, 32UL);
+        Deallocate(_Ptr, _Count, 32UL);
     }
 
     internal static std.amn* hpj(std.amn* a, std.amn* A_0)
@@ -1447,7 +1447,7 @@ internal unsafe partial class Module1
     internal static ulong hpk(std.aed* a, std._Nil A_0)
     {
         // The 4-byte limit, matching hks, which allocates int elements.
-        return ((ulong)4611686018427387903UL);
+        return 4611686018427387903UL;
     }
 
     internal static std.art* hpm(std.aej* a)
@@ -1457,7 +1457,7 @@ internal unsafe partial class Module1
 
     internal static void hpn(std.aej* a)
     {
-        *(long*)(((byte*)a) + 0L) = hsw(a);
+        *(long*)a = hsw(a);
     }
 
     internal static std.amq** hpq(std.amq* _Pnode)
@@ -1506,6 +1506,6 @@ internal unsafe partial class Module1
     internal static ulong hpy(std.ach* a, std._Nil A_0)
     {
         // The 4-byte limit, matching hld, which allocates uint elements.
-        return ((ulong)4611686018427387903UL);
+        return 4611686018427387903UL;
     }
 }
