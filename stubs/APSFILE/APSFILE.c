@@ -1,6 +1,6 @@
 /*
  * Stand-in for the native APSFILE.dll text-file reader (the vendor's library can't be had here).
- * Built by 002_MelmezoReports/MelmezoReports.csproj into libAPSFILE.so, which Mono loads for
+ * Built by MelmezoReports/MelmezoReports.csproj into libAPSFILE.so, which Mono loads for
  * [DllImport("APSFILE.dll")].
  *
  * Text file format: one entry a line, "$<dollarNumber>,<index>,<text>", e.g.
