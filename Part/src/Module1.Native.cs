@@ -124,7 +124,7 @@ internal unsafe partial class Module1
             _Prev = (long)p;
         }
 
-        *(long*)(((byte*)p) + 0L) = _Next;
+        *(long*)p = _Next;
         *(long*)(((byte*)p) + 8L) = _Prev;
         return p;
     }
@@ -158,7 +158,7 @@ internal unsafe partial class Module1
     /// </summary>
     private static long TreeHead(byte* p)
     {
-        *(long*)(p + 0L) = (long)p;
+        *(long*)p = (long)p;
         *(long*)(p + 8L) = (long)p;
         *(long*)(p + 16L) = (long)p;
         p[24] = 1;
